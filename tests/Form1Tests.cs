@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using PasswordAndKeyGenerator;
 using Xunit;
 
 namespace PasswordAndKeyGenerator.Tests
