@@ -12,6 +12,11 @@ namespace PasswordAndKeyGenerator
 
         private void GenerateButton_Click(object sender, EventArgs e)
         {
+            // Writes no address until a team is chosen in both lists.
+            if (TeamList1.SelectedItem == null || TeamList2.SelectedItem == null)
+            {
+                return;
+            }
             OutputBox.Text = "https://sportsw.me/nba/" + TeamList1.SelectedItem?.ToString()
                              + "-vs-" + TeamList2.SelectedItem?.ToString() + ".html";
             // Second address differs only by "2" before ".html".
