@@ -17,11 +17,11 @@ namespace PasswordAndKeyGenerator
             {
                 return;
             }
-            OutputBox.Text = "https://sportsw.me/nba/" + TeamList1.SelectedItem?.ToString()
-                             + "-vs-" + TeamList2.SelectedItem?.ToString() + ".html";
+            OutputBox.Text = "https://sportsw.me/nba/" + TeamList1.SelectedItem.ToString()
+                             + "-vs-" + TeamList2.SelectedItem.ToString() + ".html";
             // Second address differs only by "2" before ".html".
-            OutputBox2.Text = "https://sportsw.me/nba/" + TeamList1.SelectedItem?.ToString()
-                             + "-vs-" + TeamList2.SelectedItem?.ToString() + "2.html";
+            OutputBox2.Text = "https://sportsw.me/nba/" + TeamList1.SelectedItem.ToString()
+                             + "-vs-" + TeamList2.SelectedItem.ToString() + "2.html";
         }
 
         private void CopyLink1_Click(object sender, EventArgs e)
